@@ -4,7 +4,6 @@ using Terraria.ID;
 using Terraria.Utilities;
 using Terraria.DataStructures;
 using Terraria.GameInput;
-using Scape.Buffs;
 
 namespace Scape.Items.Armor
 {
