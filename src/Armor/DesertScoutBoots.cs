@@ -39,14 +39,14 @@ namespace Scape.Items.Armor
 		}
 
 		/// <summary>
-		/// Uses raw vanilla item and tile IDs. Changing a number changes the ingredient.
+		/// Uses a raw vanilla item ID. Changing the number changes the ingredient.
 		/// </summary>
 		public override void AddRecipes() //How to craft this item
 		{
 			ModRecipe recipe = new ModRecipe(mod);
 			recipe.AddIngredient(323, 3);
-			recipe.AddIngredient(225, 4);
-			recipe.AddTile(16);
+			recipe.AddIngredient(ItemID.Silk, 4);
+			recipe.AddTile(TileID.Anvils);
 			recipe.SetResult(this, 1);
 			recipe.AddRecipe();
 		}

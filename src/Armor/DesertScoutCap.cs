@@ -38,14 +38,14 @@ namespace Scape.Items.Armor
 		}
 
 		/// <summary>
-		/// Raw vanilla IDs. Costs one less of each ingredient than the coat or boots.
+		/// A raw vanilla item ID. Costs one less of each ingredient than the coat or boots.
 		/// </summary>
 		public override void AddRecipes() //How to craft this item
 		{
 			ModRecipe recipe = new ModRecipe(mod);
 			recipe.AddIngredient(323, 2);
-			recipe.AddIngredient(225, 3);
-			recipe.AddTile(16);
+			recipe.AddIngredient(ItemID.Silk, 3);
+			recipe.AddTile(TileID.Anvils);
 			recipe.SetResult(this, 1);
 			recipe.AddRecipe();
 		}

@@ -37,14 +37,14 @@ namespace Scape.Items.Armor
 		}
 
 		/// <summary>
-		/// Same raw vanilla ingredients and counts as the boots.
+		/// Same ingredients and counts as the boots.
 		/// </summary>
 		public override void AddRecipes() //How to craft this item
 		{
 			ModRecipe recipe = new ModRecipe(mod);
 			recipe.AddIngredient(323, 3);
-			recipe.AddIngredient(225, 4);
-			recipe.AddTile(16);
+			recipe.AddIngredient(ItemID.Silk, 4);
+			recipe.AddTile(TileID.Anvils);
 			recipe.SetResult(this, 1);
 			recipe.AddRecipe();
         }

@@ -36,14 +36,14 @@ namespace Scape.Items.Armor
 		}
 
 		/// <summary>
-		/// Raw vanilla ingredient and tile IDs. Changing a number changes the recipe.
+		/// A raw vanilla ingredient ID. Changing the number changes the recipe.
 		/// </summary>
 		public override void AddRecipes() //How to craft this item
 		{
 			ModRecipe recipe = new ModRecipe(mod);
 			recipe.AddIngredient(179, 2);
 			recipe.AddIngredient(ItemID.Silk, 3);
-			recipe.AddTile(16);
+			recipe.AddTile(TileID.Anvils);
 			recipe.SetResult(this, 1);
 			recipe.AddRecipe();
 		}

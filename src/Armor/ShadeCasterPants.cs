@@ -37,7 +37,7 @@ namespace Scape.Items.Armor
 		}
 
 		/// <summary>
-		/// Crafted at anvils, while the hood uses a raw tile ID.
+		/// Crafted at anvils like the hood, with one more Silk.
 		/// </summary>
 		public override void AddRecipes() //How to craft this item
 		{
